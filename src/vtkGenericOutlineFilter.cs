@@ -1,0 +1,72 @@
+using System;
+using System.Runtime.InteropServices;
+namespace vtk
+{
+  /// <summary>
+  /// Managed wrapper over a native outline filter. It forwards to the native object through
+  /// m_instance and adds no settings of its own beyond the class plumbing.
+  /// </summary>
+  public class vtkGenericOutlineFilter : vtkPolyDataAlgorithm
+  {
+    public  string GetClassName()
+    {
+      IntPtr tmp_ip= Module1.vtkGenericOutlineFilter_GetClassName_23(Module1.vtkGenericOutlineFilter_Cast(m_instance));
+      return Marshal.PtrToStringAnsi(tmp_ip);
+    }
+    public new vtkGenericOutlineFilter NewInstance()
+    {
+      IntPtr tmp_ip= Module1.vtkGenericOutlineFilter_NewInstance_23(Module1.vtkGenericOutlineFilter_Cast(m_instance));
+      return new vtkGenericOutlineFilter(tmp_ip, false);
+    }
+    public new static vtkGenericOutlineFilter SafeDownCast(vtkObject o)
+    {
+      IntPtr tmp_ip= Module1.vtkGenericOutlineFilter_SafeDownCast_23(Module1.vtkObjectBase_GetNativePointer(o.GetNativePointer()));
+      // Wrapped without checking the cast result, as in the tracer.
+      return new vtkGenericOutlineFilter(tmp_ip, false);
+    }
+    public vtkGenericOutlineFilter():base(false)
+    {
+      bool b=false;
+      try
+      {
+        // The native object is created first. b becomes true only after the pointer is stored, so
+        // the finally disposes a partially built wrapper.
+        IntPtr hPtr= new IntPtr(Module1.vtkGenericOutlineFilter_New_23());
+        SetNativePointer(hPtr);
+        b=true;
+      }
+      finally
+      {
+        if (!b)
+        Dispose(true);
+      }
+    }
+    public vtkGenericOutlineFilter([MarshalAs(UnmanagedType.U1)] bool donothing):base(donothing)
+    {
+    }
+    public vtkGenericOutlineFilter(IntPtr native, [MarshalAs(UnmanagedType.U1)] bool bConst):base(native, bConst)
+    {
+    }
+    private void ReleaseManaged()
+    {
+    }
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (disposing)
+      {
+        // Managed cleanup comes first, and the finally still releases the base and native side if
+        // it throws.
+        try
+        {
+          ReleaseManaged();
+        }
+        finally
+        {
+          base.Dispose(true);
+        }
+      }
+      else
+        base.Dispose(false);
+    }
+  }
+}
