@@ -144,6 +144,32 @@ namespace vtk.Tests
 		}
 
 		[Fact]
+		public void ProbeSource()
+		{
+			using var probe = new vtkGenericProbeFilter();
+			Assert.Equal(IntPtr.Zero, probe.GetSource().GetNativePointer());
+			using var source = new vtkEmptyGenericDataSet();
+			probe.SetSource(source);
+			Assert.Equal(source.GetNativePointer(), probe.GetSource().GetNativePointer());
+		}
+
+		[Fact]
+		public void TracerInputs()
+		{
+			using var tracer = new vtkGenericStreamTracer();
+			using var seeds = new vtkPolyData();
+			tracer.SetSource(seeds);
+			Assert.Equal(seeds.GetNativePointer(), tracer.GetSource().GetNativePointer());
+			using var input = new vtkEmptyGenericDataSet();
+			tracer.AddInput(input);
+			Assert.True(ReferenceCount(input) > 1);
+			tracer.SelectInputVectors("velocity");
+			using var prototype = new vtkGenericInterpolatedVelocityField();
+			tracer.SetInterpolatorPrototype(prototype);
+			Assert.Equal(2, ReferenceCount(prototype));
+		}
+
+		[Fact]
 		public void TracerIntegration()
 		{
 			using var tracer = new vtkGenericStreamTracer();
