@@ -10,7 +10,7 @@ namespace vtk.Tests
 		/// <summary>
 		/// VTK 9.1's vtkObjectBase keeps its reference count right after the vtable pointer.
 		/// </summary>
-		internal static int ReferenceCount(vtkObject o)
+		private static int ReferenceCount(vtkObject o)
 		{
 			return Marshal.ReadInt32(o.GetNativePointer(), IntPtr.Size);
 		}
