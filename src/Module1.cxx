@@ -101,59 +101,59 @@ vtkGenericProbeFilter* GenericProbeFilterSafeDownCast(vtkObjectBase* o) { return
 void GenericProbeFilterSetSource(vtkGenericProbeFilter* o, vtkGenericDataSet* source) { o->SetSourceData(source); }
 vtkGenericDataSet* GenericProbeFilterGetSource(vtkGenericProbeFilter* o) { return o->GetSource(); }
 
-vtkGenericOutlineFilter* vtkGenericOutlineFilter_New_23() { return vtkGenericOutlineFilter::New(); }
-vtkGenericOutlineFilter* vtkGenericOutlineFilter_NewInstance_23(vtkGenericOutlineFilter* o) { return o->NewInstance(); }
-vtkGenericOutlineFilter* vtkGenericOutlineFilter_SafeDownCast_23(vtkObjectBase* o) { return vtkGenericOutlineFilter::SafeDownCast(o); }
-const char* vtkGenericOutlineFilter_GetClassName_23(vtkGenericOutlineFilter* o) { return o->GetClassName(); }
+vtkGenericOutlineFilter* vtkGenericOutlineFilter_New() { return vtkGenericOutlineFilter::New(); }
+vtkGenericOutlineFilter* vtkGenericOutlineFilter_NewInstance(vtkGenericOutlineFilter* o) { return o->NewInstance(); }
+vtkGenericOutlineFilter* vtkGenericOutlineFilter_SafeDownCast(vtkObjectBase* o) { return vtkGenericOutlineFilter::SafeDownCast(o); }
+const char* vtkGenericOutlineFilter_GetClassName(vtkGenericOutlineFilter* o) { return o->GetClassName(); }
 
-vtkGenericStreamTracer* vtkGenericStreamTracer_New_24() { return vtkGenericStreamTracer::New(); }
-vtkGenericStreamTracer* vtkGenericStreamTracer_NewInstance_24(vtkGenericStreamTracer* o) { return o->NewInstance(); }
-vtkGenericStreamTracer* vtkGenericStreamTracer_SafeDownCast_24(vtkObjectBase* o) { return vtkGenericStreamTracer::SafeDownCast(o); }
-const char* vtkGenericStreamTracer_GetClassName_24(vtkGenericStreamTracer* o) { return o->GetClassName(); }
-void vtkGenericStreamTracer_SetSource_02(vtkGenericStreamTracer* o, vtkDataSet* source) { o->SetSourceData(source); }
-vtkDataSet* vtkGenericStreamTracer_GetSource_25(vtkGenericStreamTracer* o) { return o->GetSource(); }
-void vtkGenericStreamTracer_AddInput_22(vtkGenericStreamTracer* o, vtkGenericDataSet* in) { o->AddInputData(in); }
-void vtkGenericStreamTracer_SetInterpolatorPrototype_22(vtkGenericStreamTracer* o, vtkGenericInterpolatedVelocityField* ivf) { o->SetInterpolatorPrototype(ivf); }
-void vtkGenericStreamTracer_SelectInputVectors_21(vtkGenericStreamTracer* o, const char* fieldName) { o->SelectInputVectors(fieldName); }
-void vtkGenericStreamTracer_SetIntegrator_21(vtkGenericStreamTracer* o, vtkInitialValueProblemSolver* integrator) { o->SetIntegrator(integrator); }
-void vtkGenericStreamTracer_SetIntegratorType_07(vtkGenericStreamTracer* o, int type) { o->SetIntegratorType(type); }
-int vtkGenericStreamTracer_GetIntegratorType_26(vtkGenericStreamTracer* o) { return o->GetIntegratorType(); }
-void vtkGenericStreamTracer_SetIntegratorTypeToRungeKutta2_17(vtkGenericStreamTracer* o) { o->SetIntegratorTypeToRungeKutta2(); }
-void vtkGenericStreamTracer_SetIntegratorTypeToRungeKutta4_17(vtkGenericStreamTracer* o) { o->SetIntegratorTypeToRungeKutta4(); }
-void vtkGenericStreamTracer_SetIntegratorTypeToRungeKutta45_17(vtkGenericStreamTracer* o) { o->SetIntegratorTypeToRungeKutta45(); }
-void vtkGenericStreamTracer_SetMaximumPropagation_27(vtkGenericStreamTracer* o, double max) { o->SetMaximumPropagation(max); }
-void vtkGenericStreamTracer_SetMaximumPropagation_13(vtkGenericStreamTracer* o, int unit, double max) { o->SetMaximumPropagation(unit, max); }
-void vtkGenericStreamTracer_SetMaximumPropagationUnit_07(vtkGenericStreamTracer* o, int unit) { o->SetMaximumPropagationUnit(unit); }
-int vtkGenericStreamTracer_GetMaximumPropagationUnit_09(vtkGenericStreamTracer* o) { return o->GetMaximumPropagationUnit(); }
-double vtkGenericStreamTracer_GetMaximumPropagation_28(vtkGenericStreamTracer* o) { return o->GetMaximumPropagation(); }
-void vtkGenericStreamTracer_SetMaximumPropagationUnitToTimeUnit_17(vtkGenericStreamTracer* o) { o->SetMaximumPropagationUnitToTimeUnit(); }
-void vtkGenericStreamTracer_SetMaximumPropagationUnitToLengthUnit_17(vtkGenericStreamTracer* o) { o->SetMaximumPropagationUnitToLengthUnit(); }
-void vtkGenericStreamTracer_SetMaximumPropagationUnitToCellLengthUnit_17(vtkGenericStreamTracer* o) { o->SetMaximumPropagationUnitToCellLengthUnit(); }
-void vtkGenericStreamTracer_SetMinimumIntegrationStep_29(vtkGenericStreamTracer* o, double step) { o->SetMinimumIntegrationStep(step); }
-void vtkGenericStreamTracer_SetMinimumIntegrationStep_13(vtkGenericStreamTracer* o, int unit, double step) { o->SetMinimumIntegrationStep(unit, step); }
-void vtkGenericStreamTracer_SetMinimumIntegrationStepUnit_07(vtkGenericStreamTracer* o, int unit) { o->SetMinimumIntegrationStepUnit(unit); }
-int vtkGenericStreamTracer_GetMinimumIntegrationStepUnit_09(vtkGenericStreamTracer* o) { return o->GetMinimumIntegrationStepUnit(); }
-double vtkGenericStreamTracer_GetMinimumIntegrationStep_30(vtkGenericStreamTracer* o) { return o->GetMinimumIntegrationStep(); }
-void vtkGenericStreamTracer_SetMinimumIntegrationStepUnitToTimeUnit_17(vtkGenericStreamTracer* o) { o->SetMinimumIntegrationStepUnitToTimeUnit(); }
-void vtkGenericStreamTracer_SetMinimumIntegrationStepUnitToLengthUnit_17(vtkGenericStreamTracer* o) { o->SetMinimumIntegrationStepUnitToLengthUnit(); }
-void vtkGenericStreamTracer_SetMinimumIntegrationStepUnitToCellLengthUnit_17(vtkGenericStreamTracer* o) { o->SetMinimumIntegrationStepUnitToCellLengthUnit(); }
-void vtkGenericStreamTracer_SetMaximumIntegrationStep_31(vtkGenericStreamTracer* o, double step) { o->SetMaximumIntegrationStep(step); }
-void vtkGenericStreamTracer_SetMaximumIntegrationStep_13(vtkGenericStreamTracer* o, int unit, double step) { o->SetMaximumIntegrationStep(unit, step); }
-void vtkGenericStreamTracer_SetMaximumIntegrationStepUnit_07(vtkGenericStreamTracer* o, int unit) { o->SetMaximumIntegrationStepUnit(unit); }
-int vtkGenericStreamTracer_GetMaximumIntegrationStepUnit_09(vtkGenericStreamTracer* o) { return o->GetMaximumIntegrationStepUnit(); }
-double vtkGenericStreamTracer_GetMaximumIntegrationStep_32(vtkGenericStreamTracer* o) { return o->GetMaximumIntegrationStep(); }
-void vtkGenericStreamTracer_SetMaximumIntegrationStepUnitToTimeUnit_17(vtkGenericStreamTracer* o) { o->SetMaximumIntegrationStepUnitToTimeUnit(); }
-void vtkGenericStreamTracer_SetMaximumIntegrationStepUnitToLengthUnit_17(vtkGenericStreamTracer* o) { o->SetMaximumIntegrationStepUnitToLengthUnit(); }
-void vtkGenericStreamTracer_SetMaximumIntegrationStepUnitToCellLengthUnit_17(vtkGenericStreamTracer* o) { o->SetMaximumIntegrationStepUnitToCellLengthUnit(); }
-void vtkGenericStreamTracer_SetInitialIntegrationStep_33(vtkGenericStreamTracer* o, double step) { o->SetInitialIntegrationStep(step); }
-void vtkGenericStreamTracer_SetInitialIntegrationStep_13(vtkGenericStreamTracer* o, int unit, double step) { o->SetInitialIntegrationStep(unit, step); }
-void vtkGenericStreamTracer_SetInitialIntegrationStepUnit_07(vtkGenericStreamTracer* o, int unit) { o->SetInitialIntegrationStepUnit(unit); }
-int vtkGenericStreamTracer_GetInitialIntegrationStepUnit_09(vtkGenericStreamTracer* o) { return o->GetInitialIntegrationStepUnit(); }
-double vtkGenericStreamTracer_GetInitialIntegrationStep_34(vtkGenericStreamTracer* o) { return o->GetInitialIntegrationStep(); }
-void vtkGenericStreamTracer_SetInitialIntegrationStepUnitToTimeUnit_17(vtkGenericStreamTracer* o) { o->SetInitialIntegrationStepUnitToTimeUnit(); }
-void vtkGenericStreamTracer_SetInitialIntegrationStepUnitToLengthUnit_17(vtkGenericStreamTracer* o) { o->SetInitialIntegrationStepUnitToLengthUnit(); }
-void vtkGenericStreamTracer_SetInitialIntegrationStepUnitToCellLengthUnit_17(vtkGenericStreamTracer* o) { o->SetInitialIntegrationStepUnitToCellLengthUnit(); }
-void vtkGenericStreamTracer_SetIntegrationDirectionToForward_17(vtkGenericStreamTracer* o) { o->SetIntegrationDirectionToForward(); }
-void vtkGenericStreamTracer_SetIntegrationDirectionToBackward_17(vtkGenericStreamTracer* o) { o->SetIntegrationDirectionToBackward(); }
-void vtkGenericStreamTracer_SetIntegrationDirectionToBoth_17(vtkGenericStreamTracer* o) { o->SetIntegrationDirectionToBoth(); }
+vtkGenericStreamTracer* vtkGenericStreamTracer_New() { return vtkGenericStreamTracer::New(); }
+vtkGenericStreamTracer* vtkGenericStreamTracer_NewInstance(vtkGenericStreamTracer* o) { return o->NewInstance(); }
+vtkGenericStreamTracer* vtkGenericStreamTracer_SafeDownCast(vtkObjectBase* o) { return vtkGenericStreamTracer::SafeDownCast(o); }
+const char* vtkGenericStreamTracer_GetClassName(vtkGenericStreamTracer* o) { return o->GetClassName(); }
+void vtkGenericStreamTracer_SetSource(vtkGenericStreamTracer* o, vtkDataSet* source) { o->SetSourceData(source); }
+vtkDataSet* vtkGenericStreamTracer_GetSource(vtkGenericStreamTracer* o) { return o->GetSource(); }
+void vtkGenericStreamTracer_AddInput(vtkGenericStreamTracer* o, vtkGenericDataSet* in) { o->AddInputData(in); }
+void vtkGenericStreamTracer_SetInterpolatorPrototype(vtkGenericStreamTracer* o, vtkGenericInterpolatedVelocityField* ivf) { o->SetInterpolatorPrototype(ivf); }
+void vtkGenericStreamTracer_SelectInputVectors(vtkGenericStreamTracer* o, const char* fieldName) { o->SelectInputVectors(fieldName); }
+void vtkGenericStreamTracer_SetIntegrator(vtkGenericStreamTracer* o, vtkInitialValueProblemSolver* integrator) { o->SetIntegrator(integrator); }
+void vtkGenericStreamTracer_SetIntegratorType(vtkGenericStreamTracer* o, int type) { o->SetIntegratorType(type); }
+int vtkGenericStreamTracer_GetIntegratorType(vtkGenericStreamTracer* o) { return o->GetIntegratorType(); }
+void vtkGenericStreamTracer_SetIntegratorTypeToRungeKutta2(vtkGenericStreamTracer* o) { o->SetIntegratorTypeToRungeKutta2(); }
+void vtkGenericStreamTracer_SetIntegratorTypeToRungeKutta4(vtkGenericStreamTracer* o) { o->SetIntegratorTypeToRungeKutta4(); }
+void vtkGenericStreamTracer_SetIntegratorTypeToRungeKutta45(vtkGenericStreamTracer* o) { o->SetIntegratorTypeToRungeKutta45(); }
+void vtkGenericStreamTracer_SetMaximumPropagation(vtkGenericStreamTracer* o, double max) { o->SetMaximumPropagation(max); }
+void vtkGenericStreamTracer_SetMaximumPropagation0(vtkGenericStreamTracer* o, int unit, double max) { o->SetMaximumPropagation(unit, max); }
+void vtkGenericStreamTracer_SetMaximumPropagationUnit(vtkGenericStreamTracer* o, int unit) { o->SetMaximumPropagationUnit(unit); }
+int vtkGenericStreamTracer_GetMaximumPropagationUnit(vtkGenericStreamTracer* o) { return o->GetMaximumPropagationUnit(); }
+double vtkGenericStreamTracer_GetMaximumPropagation(vtkGenericStreamTracer* o) { return o->GetMaximumPropagation(); }
+void vtkGenericStreamTracer_SetMaximumPropagationUnitToTimeUnit(vtkGenericStreamTracer* o) { o->SetMaximumPropagationUnitToTimeUnit(); }
+void vtkGenericStreamTracer_SetMaximumPropagationUnitToLengthUnit(vtkGenericStreamTracer* o) { o->SetMaximumPropagationUnitToLengthUnit(); }
+void vtkGenericStreamTracer_SetMaximumPropagationUnitToCellLengthUnit(vtkGenericStreamTracer* o) { o->SetMaximumPropagationUnitToCellLengthUnit(); }
+void vtkGenericStreamTracer_SetMinimumIntegrationStep(vtkGenericStreamTracer* o, double step) { o->SetMinimumIntegrationStep(step); }
+void vtkGenericStreamTracer_SetMinimumIntegrationStep0(vtkGenericStreamTracer* o, int unit, double step) { o->SetMinimumIntegrationStep(unit, step); }
+void vtkGenericStreamTracer_SetMinimumIntegrationStepUnit(vtkGenericStreamTracer* o, int unit) { o->SetMinimumIntegrationStepUnit(unit); }
+int vtkGenericStreamTracer_GetMinimumIntegrationStepUnit(vtkGenericStreamTracer* o) { return o->GetMinimumIntegrationStepUnit(); }
+double vtkGenericStreamTracer_GetMinimumIntegrationStep(vtkGenericStreamTracer* o) { return o->GetMinimumIntegrationStep(); }
+void vtkGenericStreamTracer_SetMinimumIntegrationStepUnitToTimeUnit(vtkGenericStreamTracer* o) { o->SetMinimumIntegrationStepUnitToTimeUnit(); }
+void vtkGenericStreamTracer_SetMinimumIntegrationStepUnitToLengthUnit(vtkGenericStreamTracer* o) { o->SetMinimumIntegrationStepUnitToLengthUnit(); }
+void vtkGenericStreamTracer_SetMinimumIntegrationStepUnitToCellLengthUnit(vtkGenericStreamTracer* o) { o->SetMinimumIntegrationStepUnitToCellLengthUnit(); }
+void vtkGenericStreamTracer_SetMaximumIntegrationStep(vtkGenericStreamTracer* o, double step) { o->SetMaximumIntegrationStep(step); }
+void vtkGenericStreamTracer_SetMaximumIntegrationStep0(vtkGenericStreamTracer* o, int unit, double step) { o->SetMaximumIntegrationStep(unit, step); }
+void vtkGenericStreamTracer_SetMaximumIntegrationStepUnit(vtkGenericStreamTracer* o, int unit) { o->SetMaximumIntegrationStepUnit(unit); }
+int vtkGenericStreamTracer_GetMaximumIntegrationStepUnit(vtkGenericStreamTracer* o) { return o->GetMaximumIntegrationStepUnit(); }
+double vtkGenericStreamTracer_GetMaximumIntegrationStep(vtkGenericStreamTracer* o) { return o->GetMaximumIntegrationStep(); }
+void vtkGenericStreamTracer_SetMaximumIntegrationStepUnitToTimeUnit(vtkGenericStreamTracer* o) { o->SetMaximumIntegrationStepUnitToTimeUnit(); }
+void vtkGenericStreamTracer_SetMaximumIntegrationStepUnitToLengthUnit(vtkGenericStreamTracer* o) { o->SetMaximumIntegrationStepUnitToLengthUnit(); }
+void vtkGenericStreamTracer_SetMaximumIntegrationStepUnitToCellLengthUnit(vtkGenericStreamTracer* o) { o->SetMaximumIntegrationStepUnitToCellLengthUnit(); }
+void vtkGenericStreamTracer_SetInitialIntegrationStep(vtkGenericStreamTracer* o, double step) { o->SetInitialIntegrationStep(step); }
+void vtkGenericStreamTracer_SetInitialIntegrationStep0(vtkGenericStreamTracer* o, int unit, double step) { o->SetInitialIntegrationStep(unit, step); }
+void vtkGenericStreamTracer_SetInitialIntegrationStepUnit(vtkGenericStreamTracer* o, int unit) { o->SetInitialIntegrationStepUnit(unit); }
+int vtkGenericStreamTracer_GetInitialIntegrationStepUnit(vtkGenericStreamTracer* o) { return o->GetInitialIntegrationStepUnit(); }
+double vtkGenericStreamTracer_GetInitialIntegrationStep(vtkGenericStreamTracer* o) { return o->GetInitialIntegrationStep(); }
+void vtkGenericStreamTracer_SetInitialIntegrationStepUnitToTimeUnit(vtkGenericStreamTracer* o) { o->SetInitialIntegrationStepUnitToTimeUnit(); }
+void vtkGenericStreamTracer_SetInitialIntegrationStepUnitToLengthUnit(vtkGenericStreamTracer* o) { o->SetInitialIntegrationStepUnitToLengthUnit(); }
+void vtkGenericStreamTracer_SetInitialIntegrationStepUnitToCellLengthUnit(vtkGenericStreamTracer* o) { o->SetInitialIntegrationStepUnitToCellLengthUnit(); }
+void vtkGenericStreamTracer_SetIntegrationDirectionToForward(vtkGenericStreamTracer* o) { o->SetIntegrationDirectionToForward(); }
+void vtkGenericStreamTracer_SetIntegrationDirectionToBackward(vtkGenericStreamTracer* o) { o->SetIntegrationDirectionToBackward(); }
+void vtkGenericStreamTracer_SetIntegrationDirectionToBoth(vtkGenericStreamTracer* o) { o->SetIntegrationDirectionToBoth(); }
 }

@@ -10,17 +10,17 @@ namespace vtk
   {
     public  string GetClassName()
     {
-      IntPtr tmp_ip= Module1.vtkGenericOutlineFilter_GetClassName_23(Module1.vtkGenericOutlineFilter_Cast(m_instance));
+      IntPtr tmp_ip= Module1.vtkGenericOutlineFilter_GetClassName(Module1.vtkGenericOutlineFilter_Cast(m_instance));
       return Marshal.PtrToStringAnsi(tmp_ip);
     }
     public new vtkGenericOutlineFilter NewInstance()
     {
-      IntPtr tmp_ip= Module1.vtkGenericOutlineFilter_NewInstance_23(Module1.vtkGenericOutlineFilter_Cast(m_instance));
+      IntPtr tmp_ip= Module1.vtkGenericOutlineFilter_NewInstance(Module1.vtkGenericOutlineFilter_Cast(m_instance));
       return new vtkGenericOutlineFilter(tmp_ip, false);
     }
     public new static vtkGenericOutlineFilter SafeDownCast(vtkObject o)
     {
-      IntPtr tmp_ip= Module1.vtkGenericOutlineFilter_SafeDownCast_23(Module1.vtkObjectBase_GetNativePointer(o.GetNativePointer()));
+      IntPtr tmp_ip= Module1.vtkGenericOutlineFilter_SafeDownCast(Module1.vtkObjectBase_GetNativePointer(o.GetNativePointer()));
       // Wrapped without checking the cast result, as in the tracer.
       return new vtkGenericOutlineFilter(tmp_ip, false);
     }
@@ -31,7 +31,7 @@ namespace vtk
       {
         // The native object is created first. b becomes true only after the pointer is stored, so
         // the finally disposes a partially built wrapper.
-        IntPtr hPtr= new IntPtr(Module1.vtkGenericOutlineFilter_New_23());
+        IntPtr hPtr= new IntPtr(Module1.vtkGenericOutlineFilter_New());
         SetNativePointer(hPtr);
         b=true;
       }

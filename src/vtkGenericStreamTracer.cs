@@ -11,12 +11,12 @@ namespace vtk
   {
     public  string GetClassName()
     {
-      IntPtr tmp_ip= Module1.vtkGenericStreamTracer_GetClassName_24(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      IntPtr tmp_ip= Module1.vtkGenericStreamTracer_GetClassName(Module1.vtkGenericStreamTracer_Cast(m_instance));
       return Marshal.PtrToStringAnsi(tmp_ip);
     }
     public new vtkGenericStreamTracer NewInstance()
     {
-      IntPtr tmp_ip= Module1.vtkGenericStreamTracer_NewInstance_24(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      IntPtr tmp_ip= Module1.vtkGenericStreamTracer_NewInstance(Module1.vtkGenericStreamTracer_Cast(m_instance));
       // The returned wrapper is built with bConst false, the same as every wrapper this class
       // creates from a native pointer.
       return new vtkGenericStreamTracer(tmp_ip, false);
@@ -24,7 +24,7 @@ namespace vtk
     public new static vtkGenericStreamTracer SafeDownCast(vtkObject o)
     {
       // o must not be null, because GetNativePointer is called on it directly.
-      IntPtr tmp_ip= Module1.vtkGenericStreamTracer_SafeDownCast_24(Module1.vtkObjectBase_GetNativePointer(o.GetNativePointer()));
+      IntPtr tmp_ip= Module1.vtkGenericStreamTracer_SafeDownCast(Module1.vtkObjectBase_GetNativePointer(o.GetNativePointer()));
       // The native SafeDownCast result is wrapped without a check. A failed cast therefore still
       // yields a wrapper, around whatever pointer the native call returned, rather than null.
       return new vtkGenericStreamTracer(tmp_ip, false);
@@ -33,18 +33,18 @@ namespace vtk
     {
       // source must not be null, because its native pointer is read before the call. The same
       // applies to every object argument passed to this class.
-      Module1.vtkGenericStreamTracer_SetSource_02(Module1.vtkGenericStreamTracer_Cast(m_instance), Module1.vtkDataSet_Cast(source.GetNativePointer()));
+      Module1.vtkGenericStreamTracer_SetSource(Module1.vtkGenericStreamTracer_Cast(m_instance), Module1.vtkDataSet_Cast(source.GetNativePointer()));
     }
     public  vtkDataSet GetSource()
     {
-      IntPtr tmp_ip= Module1.vtkGenericStreamTracer_GetSource_25(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      IntPtr tmp_ip= Module1.vtkGenericStreamTracer_GetSource(Module1.vtkGenericStreamTracer_Cast(m_instance));
       // A new wrapper is made on every call, so two calls return distinct managed objects over the
       // same native source.
       return new vtkDataSet(tmp_ip, false);
     }
     public  void SetIntegrator(vtkInitialValueProblemSolver arg0)
     {
-      Module1.vtkGenericStreamTracer_SetIntegrator_21(Module1.vtkGenericStreamTracer_Cast(m_instance), Module1.vtkInitialValueProblemSolver_Cast(arg0.GetNativePointer()));
+      Module1.vtkGenericStreamTracer_SetIntegrator(Module1.vtkGenericStreamTracer_Cast(m_instance), Module1.vtkInitialValueProblemSolver_Cast(arg0.GetNativePointer()));
     }
     /// <summary>
     /// type is passed through as a raw int without checking. The SetIntegratorTypeTo… helpers set
@@ -52,27 +52,27 @@ namespace vtk
     /// </summary>
     public  void SetIntegratorType(int type)
     {
-      Module1.vtkGenericStreamTracer_SetIntegratorType_07(Module1.vtkGenericStreamTracer_Cast(m_instance), type);
+      Module1.vtkGenericStreamTracer_SetIntegratorType(Module1.vtkGenericStreamTracer_Cast(m_instance), type);
     }
     public  int GetIntegratorType()
     {
-      return Module1.vtkGenericStreamTracer_GetIntegratorType_26(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      return Module1.vtkGenericStreamTracer_GetIntegratorType(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetIntegratorTypeToRungeKutta2()
     {
-      Module1.vtkGenericStreamTracer_SetIntegratorTypeToRungeKutta2_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetIntegratorTypeToRungeKutta2(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetIntegratorTypeToRungeKutta4()
     {
-      Module1.vtkGenericStreamTracer_SetIntegratorTypeToRungeKutta4_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetIntegratorTypeToRungeKutta4(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetIntegratorTypeToRungeKutta45()
     {
-      Module1.vtkGenericStreamTracer_SetIntegratorTypeToRungeKutta45_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetIntegratorTypeToRungeKutta45(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetMaximumPropagation(double max)
     {
-      Module1.vtkGenericStreamTracer_SetMaximumPropagation_27(Module1.vtkGenericStreamTracer_Cast(m_instance), max);
+      Module1.vtkGenericStreamTracer_SetMaximumPropagation(Module1.vtkGenericStreamTracer_Cast(m_instance), max);
     }
     /// <summary>
     /// This overload sets the unit and the value in one native call. The single-argument form
@@ -80,35 +80,35 @@ namespace vtk
     /// </summary>
     public  void SetMaximumPropagation(int unit, double max)
     {
-      Module1.vtkGenericStreamTracer_SetMaximumPropagation_13(Module1.vtkGenericStreamTracer_Cast(m_instance), unit, max);
+      Module1.vtkGenericStreamTracer_SetMaximumPropagation(Module1.vtkGenericStreamTracer_Cast(m_instance), unit, max);
     }
     public  void SetMaximumPropagationUnit(int unit)
     {
-      Module1.vtkGenericStreamTracer_SetMaximumPropagationUnit_07(Module1.vtkGenericStreamTracer_Cast(m_instance), unit);
+      Module1.vtkGenericStreamTracer_SetMaximumPropagationUnit(Module1.vtkGenericStreamTracer_Cast(m_instance), unit);
     }
     public  int GetMaximumPropagationUnit()
     {
-      return Module1.vtkGenericStreamTracer_GetMaximumPropagationUnit_09(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      return Module1.vtkGenericStreamTracer_GetMaximumPropagationUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  double GetMaximumPropagation()
     {
-      return Module1.vtkGenericStreamTracer_GetMaximumPropagation_28(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      return Module1.vtkGenericStreamTracer_GetMaximumPropagation(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetMaximumPropagationUnitToTimeUnit()
     {
-      Module1.vtkGenericStreamTracer_SetMaximumPropagationUnitToTimeUnit_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetMaximumPropagationUnitToTimeUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetMaximumPropagationUnitToLengthUnit()
     {
-      Module1.vtkGenericStreamTracer_SetMaximumPropagationUnitToLengthUnit_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetMaximumPropagationUnitToLengthUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetMaximumPropagationUnitToCellLengthUnit()
     {
-      Module1.vtkGenericStreamTracer_SetMaximumPropagationUnitToCellLengthUnit_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetMaximumPropagationUnitToCellLengthUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetMinimumIntegrationStep(double step)
     {
-      Module1.vtkGenericStreamTracer_SetMinimumIntegrationStep_29(Module1.vtkGenericStreamTracer_Cast(m_instance), step);
+      Module1.vtkGenericStreamTracer_SetMinimumIntegrationStep(Module1.vtkGenericStreamTracer_Cast(m_instance), step);
     }
     /// <summary>
     /// Same pairing as the propagation overloads: unit and step go in together, while the
@@ -116,67 +116,67 @@ namespace vtk
     /// </summary>
     public  void SetMinimumIntegrationStep(int unit, double step)
     {
-      Module1.vtkGenericStreamTracer_SetMinimumIntegrationStep_13(Module1.vtkGenericStreamTracer_Cast(m_instance), unit, step);
+      Module1.vtkGenericStreamTracer_SetMinimumIntegrationStep(Module1.vtkGenericStreamTracer_Cast(m_instance), unit, step);
     }
     public  void SetMinimumIntegrationStepUnit(int unit)
     {
-      Module1.vtkGenericStreamTracer_SetMinimumIntegrationStepUnit_07(Module1.vtkGenericStreamTracer_Cast(m_instance), unit);
+      Module1.vtkGenericStreamTracer_SetMinimumIntegrationStepUnit(Module1.vtkGenericStreamTracer_Cast(m_instance), unit);
     }
     public  int GetMinimumIntegrationStepUnit()
     {
-      return Module1.vtkGenericStreamTracer_GetMinimumIntegrationStepUnit_09(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      return Module1.vtkGenericStreamTracer_GetMinimumIntegrationStepUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  double GetMinimumIntegrationStep()
     {
-      return Module1.vtkGenericStreamTracer_GetMinimumIntegrationStep_30(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      return Module1.vtkGenericStreamTracer_GetMinimumIntegrationStep(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetMinimumIntegrationStepUnitToTimeUnit()
     {
-      Module1.vtkGenericStreamTracer_SetMinimumIntegrationStepUnitToTimeUnit_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetMinimumIntegrationStepUnitToTimeUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetMinimumIntegrationStepUnitToLengthUnit()
     {
-      Module1.vtkGenericStreamTracer_SetMinimumIntegrationStepUnitToLengthUnit_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetMinimumIntegrationStepUnitToLengthUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetMinimumIntegrationStepUnitToCellLengthUnit()
     {
-      Module1.vtkGenericStreamTracer_SetMinimumIntegrationStepUnitToCellLengthUnit_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetMinimumIntegrationStepUnitToCellLengthUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetMaximumIntegrationStep(double step)
     {
-      Module1.vtkGenericStreamTracer_SetMaximumIntegrationStep_31(Module1.vtkGenericStreamTracer_Cast(m_instance), step);
+      Module1.vtkGenericStreamTracer_SetMaximumIntegrationStep(Module1.vtkGenericStreamTracer_Cast(m_instance), step);
     }
     public  void SetMaximumIntegrationStep(int unit, double step)
     {
-      Module1.vtkGenericStreamTracer_SetMaximumIntegrationStep_13(Module1.vtkGenericStreamTracer_Cast(m_instance), unit, step);
+      Module1.vtkGenericStreamTracer_SetMaximumIntegrationStep(Module1.vtkGenericStreamTracer_Cast(m_instance), unit, step);
     }
     public  void SetMaximumIntegrationStepUnit(int unit)
     {
-      Module1.vtkGenericStreamTracer_SetMaximumIntegrationStepUnit_07(Module1.vtkGenericStreamTracer_Cast(m_instance), unit);
+      Module1.vtkGenericStreamTracer_SetMaximumIntegrationStepUnit(Module1.vtkGenericStreamTracer_Cast(m_instance), unit);
     }
     public  int GetMaximumIntegrationStepUnit()
     {
-      return Module1.vtkGenericStreamTracer_GetMaximumIntegrationStepUnit_09(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      return Module1.vtkGenericStreamTracer_GetMaximumIntegrationStepUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  double GetMaximumIntegrationStep()
     {
-      return Module1.vtkGenericStreamTracer_GetMaximumIntegrationStep_32(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      return Module1.vtkGenericStreamTracer_GetMaximumIntegrationStep(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetMaximumIntegrationStepUnitToTimeUnit()
     {
-      Module1.vtkGenericStreamTracer_SetMaximumIntegrationStepUnitToTimeUnit_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetMaximumIntegrationStepUnitToTimeUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetMaximumIntegrationStepUnitToLengthUnit()
     {
-      Module1.vtkGenericStreamTracer_SetMaximumIntegrationStepUnitToLengthUnit_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetMaximumIntegrationStepUnitToLengthUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetMaximumIntegrationStepUnitToCellLengthUnit()
     {
-      Module1.vtkGenericStreamTracer_SetMaximumIntegrationStepUnitToCellLengthUnit_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetMaximumIntegrationStepUnitToCellLengthUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetInitialIntegrationStep(double step)
     {
-      Module1.vtkGenericStreamTracer_SetInitialIntegrationStep_33(Module1.vtkGenericStreamTracer_Cast(m_instance), step);
+      Module1.vtkGenericStreamTracer_SetInitialIntegrationStep(Module1.vtkGenericStreamTracer_Cast(m_instance), step);
     }
     /// <summary>
     /// Sets both unit and initial step together, so the value is interpreted in the unit given
@@ -184,43 +184,43 @@ namespace vtk
     /// </summary>
     public  void SetInitialIntegrationStep(int unit, double step)
     {
-      Module1.vtkGenericStreamTracer_SetInitialIntegrationStep_13(Module1.vtkGenericStreamTracer_Cast(m_instance), unit, step);
+      Module1.vtkGenericStreamTracer_SetInitialIntegrationStep(Module1.vtkGenericStreamTracer_Cast(m_instance), unit, step);
     }
     public  void SetInitialIntegrationStepUnit(int unit)
     {
-      Module1.vtkGenericStreamTracer_SetInitialIntegrationStepUnit_07(Module1.vtkGenericStreamTracer_Cast(m_instance), unit);
+      Module1.vtkGenericStreamTracer_SetInitialIntegrationStepUnit(Module1.vtkGenericStreamTracer_Cast(m_instance), unit);
     }
     public  int GetInitialIntegrationStepUnit()
     {
-      return Module1.vtkGenericStreamTracer_GetInitialIntegrationStepUnit_09(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      return Module1.vtkGenericStreamTracer_GetInitialIntegrationStepUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  double GetInitialIntegrationStep()
     {
-      return Module1.vtkGenericStreamTracer_GetInitialIntegrationStep_34(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      return Module1.vtkGenericStreamTracer_GetInitialIntegrationStep(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetInitialIntegrationStepUnitToTimeUnit()
     {
-      Module1.vtkGenericStreamTracer_SetInitialIntegrationStepUnitToTimeUnit_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetInitialIntegrationStepUnitToTimeUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetInitialIntegrationStepUnitToLengthUnit()
     {
-      Module1.vtkGenericStreamTracer_SetInitialIntegrationStepUnitToLengthUnit_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetInitialIntegrationStepUnitToLengthUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetInitialIntegrationStepUnitToCellLengthUnit()
     {
-      Module1.vtkGenericStreamTracer_SetInitialIntegrationStepUnitToCellLengthUnit_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetInitialIntegrationStepUnitToCellLengthUnit(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetIntegrationDirectionToForward()
     {
-      Module1.vtkGenericStreamTracer_SetIntegrationDirectionToForward_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetIntegrationDirectionToForward(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetIntegrationDirectionToBackward()
     {
-      Module1.vtkGenericStreamTracer_SetIntegrationDirectionToBackward_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetIntegrationDirectionToBackward(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SetIntegrationDirectionToBoth()
     {
-      Module1.vtkGenericStreamTracer_SetIntegrationDirectionToBoth_17(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      Module1.vtkGenericStreamTracer_SetIntegrationDirectionToBoth(Module1.vtkGenericStreamTracer_Cast(m_instance));
     }
     public  void SelectInputVectors(String fieldName)
     {
@@ -233,7 +233,7 @@ namespace vtk
         sbyte * arg1=(sbyte*)tmp_ip0.ToPointer();
         // If this call throws, the FreeHGlobal below is skipped and the allocated string leaks,
         // because no finally guards it.
-        Module1.vtkGenericStreamTracer_SelectInputVectors_21(Module1.vtkGenericStreamTracer_Cast(m_instance), arg1);
+        Module1.vtkGenericStreamTracer_SelectInputVectors(Module1.vtkGenericStreamTracer_Cast(m_instance), arg1);
         // The pointer is rewrapped so that exactly the block allocated above is freed. This
         // happens in the same scope, so the native side must not keep the pointer after the call
         // returns.
@@ -243,11 +243,11 @@ namespace vtk
     }
     public  void AddInput(vtkGenericDataSet @in)
     {
-      Module1.vtkGenericStreamTracer_AddInput_22(Module1.vtkGenericStreamTracer_Cast(m_instance), Module1.vtkGenericDataSet_Cast(@in.GetNativePointer()));
+      Module1.vtkGenericStreamTracer_AddInput(Module1.vtkGenericStreamTracer_Cast(m_instance), Module1.vtkGenericDataSet_Cast(@in.GetNativePointer()));
     }
     public  void SetInterpolatorPrototype(vtkGenericInterpolatedVelocityField ivf)
     {
-      Module1.vtkGenericStreamTracer_SetInterpolatorPrototype_22(Module1.vtkGenericStreamTracer_Cast(m_instance), Module1.vtkGenericInterpolatedVelocityField_Cast(ivf.GetNativePointer()));
+      Module1.vtkGenericStreamTracer_SetInterpolatorPrototype(Module1.vtkGenericStreamTracer_Cast(m_instance), Module1.vtkGenericInterpolatedVelocityField_Cast(ivf.GetNativePointer()));
     }
     public vtkGenericStreamTracer():base(false)
     {
@@ -256,7 +256,7 @@ namespace vtk
       {
         // The native factory result is wrapped in an IntPtr and stored only after construction
         // succeeds. The flag b is set last, so any exception before it leaves b false.
-        IntPtr hPtr= new IntPtr(Module1.vtkGenericStreamTracer_New_24());
+        IntPtr hPtr= new IntPtr(Module1.vtkGenericStreamTracer_New());
         SetNativePointer(hPtr);
         b=true;
       }
