@@ -50,12 +50,9 @@ namespace vtk
 		///</summary>
 		public vtkGenericClip NewInstance()
 		{
-			vtkGenericClip __result0;
-		
-			global::System.IntPtr __ret = Module1.GenericClipNewInstance(Module1.__Instance(m_instance));
+			IntPtr native = Module1.GenericClipNewInstance(Module1.__Instance(m_instance));
 			// The wrapper has the runtime type of the native instance, created with bConst false.
-			__result0 = new vtkGenericClip(__ret, false);
-			return __result0;
+			return new vtkGenericClip(native, false);
 		}
 		
 		///<summary>
@@ -65,12 +62,9 @@ namespace vtk
 		///</summary>
 		public static vtkGenericClip SafeDownCast(vtk.vtkObject o)
 		{
-			vtkGenericClip __result0;
-		
 			// o must not be null, and a wrapper is returned even when the native cast fails.
-			global::System.IntPtr __ret = Module1.GenericClipSafeDownCast(Module1.__Instance(o.GetNativePointer()));
-			__result0 = new vtkGenericClip(__ret, false);
-			return __result0;
+			IntPtr native = Module1.GenericClipSafeDownCast(Module1.__Instance(o.GetNativePointer()));
+			return new vtkGenericClip(native, false);
 		}
 		
 		///<summary>
@@ -80,13 +74,10 @@ namespace vtk
 		///</summary>
 		public vtkUnstructuredGrid GetClippedOutput()
 		{
-			vtkUnstructuredGrid __result0;
-		
 			// The clipped output is a second output, next to the main one, and is wrapped here
 			// without a copy.
-			global::System.IntPtr __ret = Module1.GenericClipGetClippedOutput(Module1.__Instance(m_instance));
-			__result0 = new vtkUnstructuredGrid(__ret, false);
-			return __result0;
+			IntPtr native = Module1.GenericClipGetClippedOutput(Module1.__Instance(m_instance));
+			return new vtkUnstructuredGrid(native, false);
 		}
 		
 		///<summary>
@@ -139,8 +130,7 @@ namespace vtk
 			bool __allocationSucceeded__ = false;
 			try
 			{
-				global::System.IntPtr __ret = Module1.GenericClipNew();
-				base.SetNativePointer(__ret);
+				base.SetNativePointer(Module1.GenericClipNew());
 				__allocationSucceeded__ = true;
 			}
 			finally

@@ -54,15 +54,12 @@ namespace vtk
 		///</summary>
 		public vtkGenericContourFilter NewInstance()
 		{
-			vtkGenericContourFilter __result0;
-		
 			// NewInstance is forwarded to the native instance, so the new object has the native
 			// object's runtime type, which may be a subclass.
-			global::System.IntPtr __ret = Module1.GenericContourFilterNewInstance(Module1.__Instance(m_instance));
+			IntPtr native = Module1.GenericContourFilterNewInstance(Module1.__Instance(m_instance));
 			// The result is wrapped with bConst false, the same flag every wrapper here passes
 			// when it wraps a returned native pointer.
-			__result0 = new vtkGenericContourFilter(__ret, false);
-			return __result0;
+			return new vtkGenericContourFilter(native, false);
 		}
 		
 		///<summary>
@@ -72,15 +69,12 @@ namespace vtk
 		///</summary>
 		public static vtkGenericContourFilter SafeDownCast(vtk.vtkObject o)
 		{
-			vtkGenericContourFilter __result0;
-		
 			// o must not be null, because GetNativePointer is called on it before the native cast
 			// runs.
-			global::System.IntPtr __ret = Module1.GenericContourFilterSafeDownCast(Module1.__Instance(o.GetNativePointer()));
+			IntPtr native = Module1.GenericContourFilterSafeDownCast(Module1.__Instance(o.GetNativePointer()));
 			// A wrapper is built even when the native cast fails, so check the native pointer
 			// before use rather than the reference.
-			__result0 = new vtkGenericContourFilter(__ret, false);
-			return __result0;
+			return new vtkGenericContourFilter(native, false);
 		}
 		
 		///<summary>
@@ -165,8 +159,7 @@ namespace vtk
 			bool __allocationSucceeded__ = false;
 			try
 			{
-				global::System.IntPtr __ret = Module1.GenericContourFilterNew();
-				base.SetNativePointer(__ret);
+				base.SetNativePointer(Module1.GenericContourFilterNew());
 				__allocationSucceeded__ = true;
 			}
 			finally

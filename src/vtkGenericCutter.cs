@@ -42,12 +42,9 @@ namespace vtk
 		///</summary>
 		public vtkGenericCutter NewInstance()
 		{
-			vtkGenericCutter __result0;
-		
-			global::System.IntPtr __ret = Module1.GenericCutterNewInstance(Module1.__Instance(m_instance));
+			IntPtr native = Module1.GenericCutterNewInstance(Module1.__Instance(m_instance));
 			// The result comes from the native NewInstance, wrapped with bConst false.
-			__result0 = new vtkGenericCutter(__ret, false);
-			return __result0;
+			return new vtkGenericCutter(native, false);
 		}
 		
 		///<summary>
@@ -57,12 +54,9 @@ namespace vtk
 		///</summary>
 		public static vtkGenericCutter SafeDownCast(vtk.vtkObject o)
 		{
-			vtkGenericCutter __result0;
-		
 			// o must not be null, and a wrapper is returned even when the native cast fails.
-			global::System.IntPtr __ret = Module1.GenericCutterSafeDownCast(Module1.__Instance(o.GetNativePointer()));
-			__result0 = new vtkGenericCutter(__ret, false);
-			return __result0;
+			IntPtr native = Module1.GenericCutterSafeDownCast(Module1.__Instance(o.GetNativePointer()));
+			return new vtkGenericCutter(native, false);
 		}
 		
 		///<summary>
@@ -148,8 +142,7 @@ namespace vtk
 			bool __allocationSucceeded__ = false;
 			try
 			{
-				global::System.IntPtr __ret = Module1.GenericCutterNew();
-				base.SetNativePointer(__ret);
+				base.SetNativePointer(Module1.GenericCutterNew());
 				__allocationSucceeded__ = true;
 			}
 			finally

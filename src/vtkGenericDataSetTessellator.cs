@@ -36,12 +36,9 @@ namespace vtk
 		///</summary>
 		public vtkGenericDataSetTessellator NewInstance()
 		{
-			vtkGenericDataSetTessellator __result0;
-		
-			global::System.IntPtr __ret = Module1.GenericDataSetTessellatorNewInstance(Module1.__Instance(m_instance));
+			IntPtr native = Module1.GenericDataSetTessellatorNewInstance(Module1.__Instance(m_instance));
 			// The result comes from the native NewInstance, wrapped with bConst false.
-			__result0 = new vtkGenericDataSetTessellator(__ret, false);
-			return __result0;
+			return new vtkGenericDataSetTessellator(native, false);
 		}
 		
 		///<summary>
@@ -51,12 +48,9 @@ namespace vtk
 		///</summary>
 		public static vtkGenericDataSetTessellator SafeDownCast(vtk.vtkObject o)
 		{
-			vtkGenericDataSetTessellator __result0;
-		
 			// o must not be null, and a wrapper is returned even when the native cast fails.
-			global::System.IntPtr __ret = Module1.GenericDataSetTessellatorSafeDownCast(Module1.__Instance(o.GetNativePointer()));
-			__result0 = new vtkGenericDataSetTessellator(__ret, false);
-			return __result0;
+			IntPtr native = Module1.GenericDataSetTessellatorSafeDownCast(Module1.__Instance(o.GetNativePointer()));
+			return new vtkGenericDataSetTessellator(native, false);
 		}
 		
 		///<summary>
@@ -86,8 +80,7 @@ namespace vtk
 			bool __allocationSucceeded__ = false;
 			try
 			{
-				global::System.IntPtr __ret = Module1.GenericDataSetTessellatorNew();
-				base.SetNativePointer(__ret);
+				base.SetNativePointer(Module1.GenericDataSetTessellatorNew());
 				__allocationSucceeded__ = true;
 			}
 			finally

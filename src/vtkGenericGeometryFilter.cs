@@ -34,12 +34,9 @@ namespace vtk
 		///</summary>
 		public vtkGenericGeometryFilter NewInstance()
 		{
-			vtkGenericGeometryFilter __result0;
-		
-			global::System.IntPtr __ret = Module1.GenericGeometryFilterNewInstance(Module1.__Instance(m_instance));
+			IntPtr native = Module1.GenericGeometryFilterNewInstance(Module1.__Instance(m_instance));
 			// The wrapper takes the native instance as returned, with bConst false.
-			__result0 = new vtkGenericGeometryFilter(__ret, false);
-			return __result0;
+			return new vtkGenericGeometryFilter(native, false);
 		}
 		
 		///<summary>
@@ -49,13 +46,10 @@ namespace vtk
 		///</summary>
 		public static vtkGenericGeometryFilter SafeDownCast(vtk.vtkObject o)
 		{
-			vtkGenericGeometryFilter __result0;
-		
 			// o must not be null, because GetNativePointer is called on it first.
-			global::System.IntPtr __ret = Module1.GenericGeometryFilterSafeDownCast(Module1.__Instance(o.GetNativePointer()));
+			IntPtr native = Module1.GenericGeometryFilterSafeDownCast(Module1.__Instance(o.GetNativePointer()));
 			// A wrapper is built even when the native cast fails.
-			__result0 = new vtkGenericGeometryFilter(__ret, false);
-			return __result0;
+			return new vtkGenericGeometryFilter(native, false);
 		}
 		
 		///<summary>
@@ -97,8 +91,7 @@ namespace vtk
 			bool __allocationSucceeded__ = false;
 			try
 			{
-				global::System.IntPtr __ret = Module1.GenericGeometryFilterNew();
-				base.SetNativePointer(__ret);
+				base.SetNativePointer(Module1.GenericGeometryFilterNew());
 				__allocationSucceeded__ = true;
 			}
 			finally

@@ -37,12 +37,9 @@ namespace vtk
 		///</summary>
 		public vtkGenericGlyph3DFilter NewInstance()
 		{
-			vtkGenericGlyph3DFilter __result0;
-		
-			global::System.IntPtr __ret = Module1.GenericGlyph3DFilterNewInstance(Module1.__Instance(m_instance));
+			IntPtr native = Module1.GenericGlyph3DFilterNewInstance(Module1.__Instance(m_instance));
 			// The result comes from the native NewInstance, wrapped with bConst false.
-			__result0 = new vtkGenericGlyph3DFilter(__ret, false);
-			return __result0;
+			return new vtkGenericGlyph3DFilter(native, false);
 		}
 		
 		///<summary>
@@ -52,12 +49,9 @@ namespace vtk
 		///</summary>
 		public static vtkGenericGlyph3DFilter SafeDownCast(vtk.vtkObject o)
 		{
-			vtkGenericGlyph3DFilter __result0;
-		
 			// o must not be null, and a wrapper is returned even when the native cast fails.
-			global::System.IntPtr __ret = Module1.GenericGlyph3DFilterSafeDownCast(Module1.__Instance(o.GetNativePointer()));
-			__result0 = new vtkGenericGlyph3DFilter(__ret, false);
-			return __result0;
+			IntPtr native = Module1.GenericGlyph3DFilterSafeDownCast(Module1.__Instance(o.GetNativePointer()));
+			return new vtkGenericGlyph3DFilter(native, false);
 		}
 		
 		///<summary>
@@ -90,12 +84,9 @@ namespace vtk
 		///</summary>
 		public vtkPolyData GetSource(int id)
 		{
-			vtkPolyData __result0;
-		
 			// A new wrapper is built on each call, even when the same id is asked for again.
-			global::System.IntPtr __ret = Module1.GenericGlyph3DFilterGetSource(Module1.__Instance(m_instance), id);
-			__result0 = new vtkPolyData(__ret, false);
-			return __result0;
+			IntPtr native = Module1.GenericGlyph3DFilterGetSource(Module1.__Instance(m_instance), id);
+			return new vtkPolyData(native, false);
 		}
 		
 		///<summary>
@@ -342,8 +333,7 @@ namespace vtk
 			bool __allocationSucceeded__ = false;
 			try
 			{
-				global::System.IntPtr __ret = Module1.GenericGlyph3DFilterNew();
-				base.SetNativePointer(__ret);
+				base.SetNativePointer(Module1.GenericGlyph3DFilterNew());
 				__allocationSucceeded__ = true;
 			}
 			finally

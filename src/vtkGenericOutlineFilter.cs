@@ -10,19 +10,18 @@ namespace vtk
   {
     public  string GetClassName()
     {
-      IntPtr tmp_ip= Module1.vtkGenericOutlineFilter_GetClassName(Module1.vtkGenericOutlineFilter_Cast(m_instance));
-      return Marshal.PtrToStringAnsi(tmp_ip);
+      return Marshal.PtrToStringAnsi(Module1.vtkGenericOutlineFilter_GetClassName(Module1.vtkGenericOutlineFilter_Cast(m_instance)));
     }
     public new vtkGenericOutlineFilter NewInstance()
     {
-      IntPtr tmp_ip= Module1.vtkGenericOutlineFilter_NewInstance(Module1.vtkGenericOutlineFilter_Cast(m_instance));
-      return new vtkGenericOutlineFilter(tmp_ip, false);
+      IntPtr native = Module1.vtkGenericOutlineFilter_NewInstance(Module1.vtkGenericOutlineFilter_Cast(m_instance));
+      return new vtkGenericOutlineFilter(native, false);
     }
     public new static vtkGenericOutlineFilter SafeDownCast(vtkObject o)
     {
-      IntPtr tmp_ip= Module1.vtkGenericOutlineFilter_SafeDownCast(Module1.vtkObjectBase_GetNativePointer(o.GetNativePointer()));
+      IntPtr native = Module1.vtkGenericOutlineFilter_SafeDownCast(Module1.vtkObjectBase_GetNativePointer(o.GetNativePointer()));
       // Wrapped without checking the cast result, as in the tracer.
-      return new vtkGenericOutlineFilter(tmp_ip, false);
+      return new vtkGenericOutlineFilter(native, false);
     }
     public vtkGenericOutlineFilter():base(false)
     {
@@ -31,8 +30,7 @@ namespace vtk
       {
         // The native object is created first. b becomes true only after the pointer is stored, so
         // the finally disposes a partially built wrapper.
-        IntPtr hPtr= new IntPtr(Module1.vtkGenericOutlineFilter_New());
-        SetNativePointer(hPtr);
+        SetNativePointer(Module1.vtkGenericOutlineFilter_New());
         b=true;
       }
       finally

@@ -38,12 +38,9 @@ namespace vtk
 		///</summary>
 		public vtkGenericProbeFilter NewInstance()
 		{
-			vtkGenericProbeFilter __result0;
-		
-			global::System.IntPtr __ret = Module1.GenericProbeFilterNewInstance(Module1.__Instance(m_instance));
+			IntPtr native = Module1.GenericProbeFilterNewInstance(Module1.__Instance(m_instance));
 			// The result comes from the native NewInstance, wrapped with bConst false.
-			__result0 = new vtkGenericProbeFilter(__ret, false);
-			return __result0;
+			return new vtkGenericProbeFilter(native, false);
 		}
 		
 		///<summary>
@@ -53,12 +50,9 @@ namespace vtk
 		///</summary>
 		public static vtkGenericProbeFilter SafeDownCast(vtk.vtkObject o)
 		{
-			vtkGenericProbeFilter __result0;
-		
 			// o must not be null, and a wrapper is returned even when the native cast fails.
-			global::System.IntPtr __ret = Module1.GenericProbeFilterSafeDownCast(Module1.__Instance(o.GetNativePointer()));
-			__result0 = new vtkGenericProbeFilter(__ret, false);
-			return __result0;
+			IntPtr native = Module1.GenericProbeFilterSafeDownCast(Module1.__Instance(o.GetNativePointer()));
+			return new vtkGenericProbeFilter(native, false);
 		}
 		
 		///<summary>
@@ -79,13 +73,10 @@ namespace vtk
 		///</summary>
 		public vtkGenericDataSet GetSource()
 		{
-			vtkGenericDataSet __result0;
-		
 			// A new managed wrapper is built on each call, so two calls give different objects for
 			// the same native source.
-			global::System.IntPtr __ret = Module1.GenericProbeFilterGetSource(Module1.__Instance(m_instance));
-			__result0 = new vtkGenericDataSet(__ret, false);
-			return __result0;
+			IntPtr native = Module1.GenericProbeFilterGetSource(Module1.__Instance(m_instance));
+			return new vtkGenericDataSet(native, false);
 		}
 		
 		public vtkGenericProbeFilter() : base(false)
@@ -94,8 +85,7 @@ namespace vtk
 			bool __allocationSucceeded__ = false;
 			try
 			{
-				global::System.IntPtr __ret = Module1.GenericProbeFilterNew();
-				base.SetNativePointer(__ret);
+				base.SetNativePointer(Module1.GenericProbeFilterNew());
 				__allocationSucceeded__ = true;
 			}
 			finally

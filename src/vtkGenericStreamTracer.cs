@@ -11,23 +11,22 @@ namespace vtk
   {
     public  string GetClassName()
     {
-      IntPtr tmp_ip= Module1.vtkGenericStreamTracer_GetClassName(Module1.vtkGenericStreamTracer_Cast(m_instance));
-      return Marshal.PtrToStringAnsi(tmp_ip);
+      return Marshal.PtrToStringAnsi(Module1.vtkGenericStreamTracer_GetClassName(Module1.vtkGenericStreamTracer_Cast(m_instance)));
     }
     public new vtkGenericStreamTracer NewInstance()
     {
-      IntPtr tmp_ip= Module1.vtkGenericStreamTracer_NewInstance(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      IntPtr native = Module1.vtkGenericStreamTracer_NewInstance(Module1.vtkGenericStreamTracer_Cast(m_instance));
       // The returned wrapper is built with bConst false, the same as every wrapper this class
       // creates from a native pointer.
-      return new vtkGenericStreamTracer(tmp_ip, false);
+      return new vtkGenericStreamTracer(native, false);
     }
     public new static vtkGenericStreamTracer SafeDownCast(vtkObject o)
     {
       // o must not be null, because GetNativePointer is called on it directly.
-      IntPtr tmp_ip= Module1.vtkGenericStreamTracer_SafeDownCast(Module1.vtkObjectBase_GetNativePointer(o.GetNativePointer()));
+      IntPtr native = Module1.vtkGenericStreamTracer_SafeDownCast(Module1.vtkObjectBase_GetNativePointer(o.GetNativePointer()));
       // The native SafeDownCast result is wrapped without a check. A failed cast therefore still
       // yields a wrapper, around whatever pointer the native call returned, rather than null.
-      return new vtkGenericStreamTracer(tmp_ip, false);
+      return new vtkGenericStreamTracer(native, false);
     }
     public  void SetSource(vtkDataSet source)
     {
@@ -37,10 +36,10 @@ namespace vtk
     }
     public  vtkDataSet GetSource()
     {
-      IntPtr tmp_ip= Module1.vtkGenericStreamTracer_GetSource(Module1.vtkGenericStreamTracer_Cast(m_instance));
+      IntPtr native = Module1.vtkGenericStreamTracer_GetSource(Module1.vtkGenericStreamTracer_Cast(m_instance));
       // A new wrapper is made on every call, so two calls return distinct managed objects over the
       // same native source.
-      return new vtkDataSet(tmp_ip, false);
+      return new vtkDataSet(native, false);
     }
     public  void SetIntegrator(vtkInitialValueProblemSolver arg0)
     {
@@ -254,10 +253,9 @@ namespace vtk
       bool b=false;
       try
       {
-        // The native factory result is wrapped in an IntPtr and stored only after construction
+        // The native factory result is stored only after construction
         // succeeds. The flag b is set last, so any exception before it leaves b false.
-        IntPtr hPtr= new IntPtr(Module1.vtkGenericStreamTracer_New());
-        SetNativePointer(hPtr);
+        SetNativePointer(Module1.vtkGenericStreamTracer_New());
         b=true;
       }
       finally
