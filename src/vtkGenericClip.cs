@@ -117,10 +117,9 @@ namespace vtk
 				// If this call throws, the buffer below is not freed, because there is no
 				// try/finally.
 				Module1.GenericClipSelectInputScalars(Module1.__Instance(m_instance), __arg0);
-				global::System.IntPtr __stringMarsh0ptr = new IntPtr(__arg0);
 				// The buffer is freed right after the call, so the native side must not keep the
 				// pointer.
-				System.Runtime.InteropServices.Marshal.FreeHGlobal(__stringMarsh0ptr);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal(__stringMarsh0);
 			}
 		}
 		

@@ -283,10 +283,9 @@ namespace vtk
 				// If this call throws, the buffer below is not freed, because there is no
 				// try/finally.
 				Module1.GenericGlyph3DFilterSelectInputScalars(Module1.__Instance(m_instance), __arg0);
-				global::System.IntPtr __stringMarsh0ptr = new IntPtr(__arg0);
 				// The buffer is freed right after the call, so the native side must not keep the
 				// pointer.
-				System.Runtime.InteropServices.Marshal.FreeHGlobal(__stringMarsh0ptr);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal(__stringMarsh0);
 			}
 		}
 		
@@ -304,8 +303,7 @@ namespace vtk
 				__arg0 = (sbyte*)__stringMarsh0.ToPointer();
 				// If this call throws, the buffer is not freed.
 				Module1.GenericGlyph3DFilterSelectInputVectors(Module1.__Instance(m_instance), __arg0);
-				global::System.IntPtr __stringMarsh0ptr = new IntPtr(__arg0);
-				System.Runtime.InteropServices.Marshal.FreeHGlobal(__stringMarsh0ptr);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal(__stringMarsh0);
 			}
 		}
 		
@@ -322,8 +320,7 @@ namespace vtk
 				__arg0 = (sbyte*)__stringMarsh0.ToPointer();
 				// If this call throws, the buffer is not freed.
 				Module1.GenericGlyph3DFilterSelectInputNormals(Module1.__Instance(m_instance), __arg0);
-				global::System.IntPtr __stringMarsh0ptr = new IntPtr(__arg0);
-				System.Runtime.InteropServices.Marshal.FreeHGlobal(__stringMarsh0ptr);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal(__stringMarsh0);
 			}
 		}
 		

@@ -233,11 +233,9 @@ namespace vtk
         // If this call throws, the FreeHGlobal below is skipped and the allocated string leaks,
         // because no finally guards it.
         Module1.vtkGenericStreamTracer_SelectInputVectors(Module1.vtkGenericStreamTracer_Cast(m_instance), arg1);
-        // The pointer is rewrapped so that exactly the block allocated above is freed. This
-        // happens in the same scope, so the native side must not keep the pointer after the call
-        // returns.
-        IntPtr tmp_ip1=new IntPtr(arg1);
-        System.Runtime.InteropServices.Marshal.FreeHGlobal(tmp_ip1);
+        // The block allocated above is freed in the same scope, so the native side must not keep
+        // the pointer after the call returns.
+        System.Runtime.InteropServices.Marshal.FreeHGlobal(tmp_ip0);
       }
     }
     public  void AddInput(vtkGenericDataSet @in)
