@@ -39,16 +39,16 @@ namespace vtk
         Dispose(true);
       }
     }
-    public vtkGenericOutlineFilter([MarshalAs(UnmanagedType.U1)] bool donothing):base(donothing)
+    public vtkGenericOutlineFilter(bool donothing):base(donothing)
     {
     }
-    public vtkGenericOutlineFilter(IntPtr native, [MarshalAs(UnmanagedType.U1)] bool bConst):base(native, bConst)
+    public vtkGenericOutlineFilter(IntPtr native, bool bConst):base(native, bConst)
     {
     }
     private void ReleaseManaged()
     {
     }
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    protected override void Dispose(bool disposing)
     {
       if (disposing)
       {

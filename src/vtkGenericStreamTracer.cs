@@ -267,14 +267,14 @@ namespace vtk
     /// <summary>
     /// Passes the flag straight to the base constructor and does not create a native object here.
     /// </summary>
-    public vtkGenericStreamTracer([MarshalAs(UnmanagedType.U1)] bool donothing):base(donothing)
+    public vtkGenericStreamTracer(bool donothing):base(donothing)
     {
     }
     /// <summary>
     /// Wraps an existing native pointer. bConst is passed through to the base constructor
     /// unchanged.
     /// </summary>
-    public vtkGenericStreamTracer(IntPtr native, [MarshalAs(UnmanagedType.U1)] bool bConst):base(native, bConst)
+    public vtkGenericStreamTracer(IntPtr native, bool bConst):base(native, bConst)
     {
     }
     /// <summary>
@@ -284,7 +284,7 @@ namespace vtk
     private void ReleaseManaged()
     {
     }
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    protected override void Dispose(bool disposing)
     {
       // On explicit dispose, managed cleanup runs first. The finally guarantees base.Dispose(true)
       // still runs if that cleanup throws.
