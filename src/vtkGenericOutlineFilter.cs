@@ -25,17 +25,17 @@ namespace vtk
     }
     public vtkGenericOutlineFilter():base(false)
     {
-      bool b=false;
+      bool allocationSucceeded=false;
       try
       {
-        // The native object is created first. b becomes true only after the pointer is stored, so
-        // the finally disposes a partially built wrapper.
+        // The native object is created first. allocationSucceeded becomes true only after the
+        // pointer is stored, so the finally disposes a partially built wrapper.
         SetNativePointer(Module1.vtkGenericOutlineFilter_New());
-        b=true;
+        allocationSucceeded=true;
       }
       finally
       {
-        if (!b)
+        if (!allocationSucceeded)
         Dispose(true);
       }
     }

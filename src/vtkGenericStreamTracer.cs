@@ -248,19 +248,19 @@ namespace vtk
     }
     public vtkGenericStreamTracer():base(false)
     {
-      bool b=false;
+      bool allocationSucceeded=false;
       try
       {
-        // The native factory result is stored only after construction
-        // succeeds. The flag b is set last, so any exception before it leaves b false.
+        // The native factory result is stored only after construction succeeds. The flag
+        // allocationSucceeded is set last, so any exception before it leaves it false.
         SetNativePointer(Module1.vtkGenericStreamTracer_New());
-        b=true;
+        allocationSucceeded=true;
       }
       finally
       {
         // Runs only when creation or SetNativePointer failed. It disposes the half-built wrapper
         // so the base state is not left holding a partial object.
-        if (!b)
+        if (!allocationSucceeded)
         Dispose(true);
       }
     }
